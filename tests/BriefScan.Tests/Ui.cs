@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace BriefScan.Tests
+{
+    /// <summary>
+    /// Drives the real forms as a user would. While an action runs, a timer answers each dialog and
+    /// message box that it opens: a message box is recorded and closed with Reply, and any other
+    /// dialog is recorded by name and handed to the next of the given answers (or closed).
+    /// </summary>
+    static class Ui
+    {
+        public static readonly List<string> Shown = new List<string>();
+        public static DialogResult Reply = DialogResult.OK;
+        static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
+        static readonly HashSet<Form> Seen = new HashSet<Form>();
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static void Run(Action act, params Action<Form>[] answers)
+        {
+            Shown.Clear();
+            Answers.Clear();
+            foreach (Action<Form> answer in answers) Answers.Enqueue(answer);
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += Answer;
+                timer.Start();
+                try { act(); }
+                finally { Reply = DialogResult.OK; }
+            }
+        }
+
+        static void Answer(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Modal || !form.Visible || !Seen.Add(form)) continue;
+                object text = form.GetType().GetField("msgbox_text", Any)?.GetValue(form);
+                Shown.Add((string)text ?? form.Name);
+                if (text != null) form.DialogResult = Reply;
+                else if (Answers.Count > 0) Answers.Dequeue()(form);
+                else form.Close();
+            }
+        }
+
+        /// <summary>A control or other private field of a form.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Any).GetValue(form);
+        }
+
+        /// <summary>Calls a private or protected method, as the control itself would on input.</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, Any | BindingFlags.DeclaredOnly, null, args.Select(a => a.GetType()).ToArray(), null);
+                if (m != null) return m.Invoke(target, args);
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
+        }
+
+        public static void Click(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Types a line into a text box and presses Return.</summary>
+        public static void Type(object form, string box, string text)
+        {
+            TextBox t = Get<TextBox>(form, box);
+            t.Text = text;
+            Call(t, "OnKeyDown", new KeyEventArgs(Keys.Return));
+        }
+
+        public static void Pick(object form, string grid, int row)
+        {
+            Call(Get<DataGridView>(form, grid), "OnCellClick", new DataGridViewCellEventArgs(0, row));
+        }
+    }
+}
