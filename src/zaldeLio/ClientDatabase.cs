@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -13,10 +14,17 @@ namespace zaldeLio
         {
             try 
             {
-                // Connects to the LocalDB default instance with Windows authentication; no
-                // database is named, so the login's default database applies.
-                scsb.DataSource = "(localdb)\\MSSQLLocalDB";
-                scsb.IntegratedSecurity = true;
+                // Connects as the config file's BriefScan connection string says, else to the
+                // LocalDB default instance with Windows authentication; no database is named, so
+                // the login's default database applies.
+                ConnectionStringSettings Setting = ConfigurationManager.ConnectionStrings["BriefScan"];
+                if (Setting != null)
+                    scsb.ConnectionString = Setting.ConnectionString;
+                else
+                {
+                    scsb.DataSource = "(localdb)\\MSSQLLocalDB";
+                    scsb.IntegratedSecurity = true;
+                }
                 scsb.ConnectTimeout = 60;
                 connection = new SqlConnection(scsb.ConnectionString);
                 connection.Open();

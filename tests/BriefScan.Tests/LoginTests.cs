@@ -6,7 +6,7 @@ namespace BriefScan.Tests
 {
     public class LoginTests
     {
-        public static void WriteCompanionLogin(string userID, string password)
+        internal static void WriteCompanionLogin(string userID, string password)
         {
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\RenmeRen Software\Briefcase\Application"))
             {

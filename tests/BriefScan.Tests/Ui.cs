@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,9 +8,9 @@ using System.Windows.Forms;
 namespace BriefScan.Tests
 {
     /// <summary>
-    /// Drives the real forms as a user would. While an action runs, a timer answers each dialog and
+    /// Drives the real forms as a user would. While an action runs, a timer answers each form and
     /// message box that it opens: a message box is recorded and closed with Reply, and any other
-    /// dialog is recorded by name and handed to the next of the given answers (or closed).
+    /// form is recorded by name and handed to the next of the given answers (or closed).
     /// </summary>
     static class Ui
     {
@@ -24,6 +25,7 @@ namespace BriefScan.Tests
             Shown.Clear();
             Answers.Clear();
             foreach (Action<Form> answer in answers) Answers.Enqueue(answer);
+            Seen.UnionWith(Application.OpenForms.Cast<Form>());
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += Answer;
@@ -37,7 +39,7 @@ namespace BriefScan.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Modal || !form.Visible || !Seen.Add(form)) continue;
+                if (!form.Visible || !Seen.Add(form)) continue;
                 object text = form.GetType().GetField("msgbox_text", Any)?.GetValue(form);
                 Shown.Add((string)text ?? form.Name);
                 if (text != null) form.DialogResult = Reply;
@@ -79,6 +81,28 @@ namespace BriefScan.Tests
         public static void Pick(object form, string grid, int row)
         {
             Call(Get<DataGridView>(form, grid), "OnCellClick", new DataGridViewCellEventArgs(0, row));
+        }
+
+        /// <summary>Opens the main form and chooses the account in its grid.</summary>
+        public static frmMaster Master(int accountID)
+        {
+            frmMaster master = new frmMaster();
+            master.Show();
+            Choose(master, accountID);
+            return master;
+        }
+
+        public static void Choose(frmMaster master, int accountID)
+        {
+            foreach (DataGridViewRow row in Get<DataGridView>(master, "dgvCustomers").Rows)
+                if ((int)row.Cells["AccountID"].Value == accountID) Pick(master, "dgvCustomers", row.Index);
+        }
+
+        /// <summary>The account's order-guide lines as qAllItems reads them.</summary>
+        public static DataRow[] Lines(int accountID)
+        {
+            zaldeLio.ClientDatabase db = frmMaster.cb_main;
+            return db.GetGenericTable(db.q.qAllItems(accountID, "1")).Select("", "ItemID");
         }
     }
 }
