@@ -163,7 +163,7 @@ namespace BriefScan
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmManualEntry";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Manual Entry";
             ((System.ComponentModel.ISupportInitialize)(this.udOrder)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.udInventory)).EndInit();

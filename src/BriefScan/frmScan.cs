@@ -565,28 +565,28 @@ namespace BriefScan
       dgvPick.Columns["ORDERS"].HeaderText = "Order";
       dgvPick.Columns["INVENTORY"].HeaderText = "Inv";
       dgvPick.Columns["PARVALUE"].HeaderText = "Par";
-      dgvPick.Columns["Qtr0"].HeaderText = Globals.QuarterTitle(0);
-      dgvPick.Columns["Qtr1"].HeaderText = Globals.QuarterTitle(1);
-      dgvPick.Columns["Qtr2"].HeaderText = Globals.QuarterTitle(2);
-      dgvPick.Columns["Qtr3"].HeaderText = Globals.QuarterTitle(3);
-      dgvPick.Columns["Qtr4"].HeaderText = Globals.QuarterTitle(4);
+      dgvPick.Columns["QTR0"].HeaderText = Globals.QuarterTitle(0);
+      dgvPick.Columns["QTR1"].HeaderText = Globals.QuarterTitle(1);
+      dgvPick.Columns["QTR2"].HeaderText = Globals.QuarterTitle(2);
+      dgvPick.Columns["QTR3"].HeaderText = Globals.QuarterTitle(3);
+      dgvPick.Columns["QTR4"].HeaderText = Globals.QuarterTitle(4);
 
       dgvPick.Columns["QtyOnHand"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Orders"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Inventory"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Parvalue"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Price"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Qtr0"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Qtr1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Qtr2"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Qtr3"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Qtr4"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-      dgvPick.Columns["Price"].DefaultCellStyle.Format = "C2";
+      dgvPick.Columns["ORDERS"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["INVENTORY"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["PARVALUE"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["PRICE"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["QTR0"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["QTR1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["QTR2"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["QTR3"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["QTR4"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+      dgvPick.Columns["PRICE"].DefaultCellStyle.Format = "C2";
        
       // The three fields that scans change are shown as the first columns.
-      dgvPick.Columns["Orders"].DisplayIndex = 0;
-      dgvPick.Columns["Inventory"].DisplayIndex = 1;
-      dgvPick.Columns["Parvalue"].DisplayIndex = 2;
+      dgvPick.Columns["ORDERS"].DisplayIndex = 0;
+      dgvPick.Columns["INVENTORY"].DisplayIndex = 1;
+      dgvPick.Columns["PARVALUE"].DisplayIndex = 2;
 
       dgvPick.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
       dgvPick.ClearSelection();

@@ -208,11 +208,9 @@ namespace BriefScan
                 }
                 if (SKUAlreadyInOrderGuide(S))
                 {
-                    // Unlike a grid pick, this loads without saving the item shown first, so its
-                    // unsaved edits are replaced by the loaded values.
+                    // As a grid pick does, this saves the item shown first, then loads the one found.
                     WorkingUPC = U;
-                    LoadOneItem(WorkingUPC);
-                    RefreshItems();
+                    A_New_UPC(WorkingUPC);
                 }
                 else
                 {
@@ -241,28 +239,28 @@ namespace BriefScan
             dgvPick.Columns["ItemID"].Visible = false;
             dgvPick.Columns["UPC"].Visible = false;
             dgvPick.Columns["QtyOnHand"].Visible = false;
-            dgvPick.Columns["Price"].Visible = false;
+            dgvPick.Columns["PRICE"].Visible = false;
             dgvPick.Columns["IMAGE"].Visible = false;
             dgvPick.Columns["RetailPrice"].Visible = false;
             dgvPick.Columns["ORDERS"].HeaderText = "Order";
             dgvPick.Columns["INVENTORY"].HeaderText = "Inv";
             dgvPick.Columns["PARVALUE"].HeaderText = "Par";
-            dgvPick.Columns["Qtr0"].HeaderText = Globals.QuarterTitle(0);
-            dgvPick.Columns["Qtr1"].HeaderText = Globals.QuarterTitle(1);
-            dgvPick.Columns["Qtr2"].HeaderText = Globals.QuarterTitle(2);
-            dgvPick.Columns["Qtr3"].HeaderText = Globals.QuarterTitle(3);
-            dgvPick.Columns["Qtr4"].HeaderText = Globals.QuarterTitle(4);
-            dgvPick.Columns["Orders"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Inventory"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Parvalue"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Qtr0"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Qtr1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Qtr2"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Qtr3"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Qtr4"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dgvPick.Columns["Orders"].DisplayIndex = 0;
-            dgvPick.Columns["Inventory"].DisplayIndex = 1;
-            dgvPick.Columns["Parvalue"].DisplayIndex = 2;
+            dgvPick.Columns["QTR0"].HeaderText = Globals.QuarterTitle(0);
+            dgvPick.Columns["QTR1"].HeaderText = Globals.QuarterTitle(1);
+            dgvPick.Columns["QTR2"].HeaderText = Globals.QuarterTitle(2);
+            dgvPick.Columns["QTR3"].HeaderText = Globals.QuarterTitle(3);
+            dgvPick.Columns["QTR4"].HeaderText = Globals.QuarterTitle(4);
+            dgvPick.Columns["ORDERS"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["INVENTORY"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["PARVALUE"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["QTR0"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["QTR1"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["QTR2"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["QTR3"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["QTR4"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvPick.Columns["ORDERS"].DisplayIndex = 0;
+            dgvPick.Columns["INVENTORY"].DisplayIndex = 1;
+            dgvPick.Columns["PARVALUE"].DisplayIndex = 2;
             dgvPick.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             dgvPick.ClearSelection();
         }
@@ -314,8 +312,8 @@ namespace BriefScan
             txtOnHand.Text = CurrentItem.OnHand.ToString();
             txtMSRP.Text = CurrentItem.RetailPrice.ToString("C2");
             // Setting these up-down values raises their ValueChanged handlers. Each handler writes
-            // the same value back into CurrentItem and reruns the totals query. The controls keep
-            // the default 0 to 100 range, so a stored value outside it makes the assignment throw.
+            // the same value back into CurrentItem and reruns the totals query. The controls take
+            // 0 to 32767, the values that the handlers' Int16 narrowing allows.
             udOrder.Value = CurrentItem.Order;
             txtPrice.Text = CurrentItem.Price.ToString("C2");
             udInventory.Value = CurrentItem.Inventory;
@@ -740,6 +738,7 @@ namespace BriefScan
             // udOrder
             // 
             this.udOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.udOrder.Maximum = new decimal(new int[] { 32767, 0, 0, 0});
             this.udOrder.Location = new System.Drawing.Point(659, 67);
             this.udOrder.Name = "udOrder";
             this.udOrder.Size = new System.Drawing.Size(71, 20);
@@ -807,6 +806,7 @@ namespace BriefScan
             // udInventory
             // 
             this.udInventory.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.udInventory.Maximum = new decimal(new int[] { 32767, 0, 0, 0});
             this.udInventory.Location = new System.Drawing.Point(659, 92);
             this.udInventory.Name = "udInventory";
             this.udInventory.Size = new System.Drawing.Size(71, 20);
@@ -816,6 +816,7 @@ namespace BriefScan
             // udParvalue
             // 
             this.udParvalue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.udParvalue.Maximum = new decimal(new int[] { 32767, 0, 0, 0});
             this.udParvalue.Location = new System.Drawing.Point(659, 121);
             this.udParvalue.Name = "udParvalue";
             this.udParvalue.Size = new System.Drawing.Size(71, 20);

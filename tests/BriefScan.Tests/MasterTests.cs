@@ -83,7 +83,7 @@ namespace BriefScan.Tests
             using (frmMaster master = Ui.Master(12))
                 Ui.Run(() => Ui.Click(master, "btnZero"), zero => Ui.Click(zero, "btnYes"));
             Assert.Equal(new[] { "frmZero" }, Ui.Shown);
-            Assert.Equal(new[] { "0 2 6", "0 0 3" }, Ui.Lines(12).Select(l => l["INVENTORY"] + " " + l["ORDERS"] + " " + l["PARVALUE"]));
+            Assert.Equal(new[] { "2 0 6", "0 0 3" }, Ui.Counts(12));
         }
 
         [Fact]

@@ -18,6 +18,7 @@ namespace BriefScan.Tests
         public static DialogResult Reply = DialogResult.OK;
         static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
         static readonly HashSet<Form> Seen = new HashSet<Form>();
+        static Exception Failed;
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         public static void Run(Action act, params Action<Form>[] answers)
@@ -33,6 +34,7 @@ namespace BriefScan.Tests
                 try { act(); }
                 finally { Reply = DialogResult.OK; }
             }
+            if (Failed != null) { Exception e = Failed; Failed = null; throw e; }
         }
 
         static void Answer(object sender, EventArgs e)
@@ -43,8 +45,17 @@ namespace BriefScan.Tests
                 object text = form.GetType().GetField("msgbox_text", Any)?.GetValue(form);
                 Shown.Add((string)text ?? form.Name);
                 if (text != null) form.DialogResult = Reply;
-                else if (Answers.Count > 0) Answers.Dequeue()(form);
-                else form.Close();
+                else if (Answers.Count == 0) form.Close();
+                else
+                {
+                    // Posted, so that the timer is free to answer what the answer opens.
+                    Action<Form> answer = Answers.Dequeue();
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        try { answer(form); }
+                        catch (Exception ex) { Failed = Failed ?? ex; form.Close(); }
+                    }));
+                }
             }
         }
 
@@ -94,8 +105,32 @@ namespace BriefScan.Tests
 
         public static void Choose(frmMaster master, int accountID)
         {
-            foreach (DataGridViewRow row in Get<DataGridView>(master, "dgvCustomers").Rows)
-                if ((int)row.Cells["AccountID"].Value == accountID) Pick(master, "dgvCustomers", row.Index);
+            int row = Row(master, "dgvCustomers", "AccountID", accountID);
+            if (row >= 0) Pick(master, "dgvCustomers", row);
+        }
+
+        /// <summary>The index of the grid row whose column holds the value, else -1.</summary>
+        public static int Row(object form, string grid, string column, object value)
+        {
+            foreach (DataGridViewRow row in Get<DataGridView>(form, grid).Rows)
+                if (row.Cells[column].Value.Equals(value)) return row.Index;
+            return -1;
+        }
+
+        /// <summary>Answers Enter SKU with a SKU or UPC and OK.</summary>
+        public static Action<Form> EnterSKU(string code)
+        {
+            return dialog =>
+            {
+                Get<TextBox>(dialog, "txtSKU").Text = code;
+                Click(dialog, "btnOK");
+            };
+        }
+
+        /// <summary>Order, inventory and par of each order-guide line, by ItemID.</summary>
+        public static string[] Counts(int accountID)
+        {
+            return Lines(accountID).Select(l => l["ORDERS"] + " " + l["INVENTORY"] + " " + l["PARVALUE"]).ToArray();
         }
 
         /// <summary>The account's order-guide lines as qAllItems reads them.</summary>
