@@ -13,7 +13,9 @@ INSERT INTO Accounts (AccountID, AccountNumber, CompanyName, Address1, City, Sta
 (25, 'T-25', 'Manual Test', '', '', '', '', '1'),
 (26, 'T-26', 'Showcase Test', '', '', '', '', '1'),
 (27, 'T-27', 'Showcase Search', '', '', '', '', '1'),
-(28, 'T-28', 'Quarters', '', '', '', '', '1');
+(28, 'T-28', 'Quarters', '', '', '', '', '1'),
+(30, 'T-30', 'Proposal', '', '', '', '', '1'),
+(31, 'T-31', 'In Stock', '', '', '', '', '1');
 
 INSERT INTO Items (ItemID, DistributorSKU, UPC, Description, RetailPrice, QtyOnHand) VALUES
 (1, 'A1', '036000291452', 'Item One', 2.5, 10),
@@ -26,7 +28,7 @@ INSERT INTO ItemAttributes (ItemID, AttributeName, AttributeValue) VALUES
 INSERT INTO PricingScheme (ItemID, CatalogID, CPRICE0) VALUES (1, 1, 10), (2, 1, 20), (3, 1, 5);
 
 INSERT INTO WorkOrder (AccountID, WorkOrderID, WOType) VALUES (10, 3, 1), (12, 3, 1), (13, 3, 1), (13, 4, 1),
-(20, 3, 1), (21, 3, 1), (22, 3, 1), (24, 3, 1), (25, 3, 1), (26, 3, 1), (27, 3, 1), (28, 3, 1);
+(20, 3, 1), (21, 3, 1), (22, 3, 1), (24, 3, 1), (25, 3, 1), (26, 3, 1), (27, 3, 1), (28, 3, 1), (30, 3, 1), (31, 3, 1);
 
 INSERT INTO WorkOrderItems (AccountID, WorkOrderID, ItemID, CatalogID, CaseQty, SingleQty, CDistPrice, SDistPrice,
     LastQty, OrderCount, LineItemNumber, SpecialFlag, DiscountAmount, PriceOverride, par, inv, RetailPrice, Warehouse,
@@ -47,7 +49,13 @@ INSERT INTO WorkOrderItems (AccountID, WorkOrderID, ItemID, CatalogID, CaseQty, 
 (24, 3, 2, 1, 0, 0, 20, 20, 0, 0, 5, '', '0.00', '0.00', 0, 0, 0, 0, '', 0),
 (25, 3, 1, 1, 1, 0, 10, 10, 0, 0, 1, '', '0.00', '0.00', 1, 1, 0, 0, '', 0),
 (25, 3, 2, 1, 1, 0, 20, 20, 0, 0, 2, '', '0.00', '0.00', 1, 1, 0, 0, '', 0),
-(28, 3, 1, 1, 0, 0, 10, 10, 0, 0, 1, '', '0.00', '0.00', 0, 0, 0, 0, '', 0);
+(28, 3, 1, 1, 0, 0, 10, 10, 0, 0, 1, '', '0.00', '0.00', 0, 0, 0, 0, '', 0),
+(30, 3, 1, 1, 2, 0, 10, 10, 0, 0, 1, '', '0.00', '0.00', 6, 3, 0, 0, '', 0),
+(30, 3, 2, 1, 0, 0, 20, 20, 0, 0, 2, '', '0.00', '0.00', 4, 0, 0, 0, '', 0),
+(30, 3, 3, 1, 3, 0, 4.5, 4.5, 0, 0, 3, '', '0.00', '0.00', 0, 0, 0, 0, '', 0),
+(31, 3, 1, 1, 2, 0, 10, 10, 0, 0, 1, '', '0.00', '0.00', 6, 3, 0, 0, '', 0),
+(31, 3, 2, 1, 0, 0, 20, 20, 0, 0, 2, '', '0.00', '0.00', 4, 0, 0, 0, '', 0),
+(31, 3, 3, 1, 3, 0, 4.5, 4.5, 0, 0, 3, '', '0.00', '0.00', 0, 0, 0, 0, '', 0);
 
 -- Account 28's history: k + 1 cases of item 1 in the quarter k back, 5 quarters back none counted,
 -- and another rep's order.

@@ -22,6 +22,7 @@ namespace BriefScan
             this.btnScan = new System.Windows.Forms.Button();
             this.btnShowcase = new System.Windows.Forms.Button();
             this.btnSalesP = new System.Windows.Forms.Button();
+            this.btnInStock = new System.Windows.Forms.Button();
             this.btnZero = new System.Windows.Forms.Button();
             this.btnDone = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCustomers)).BeginInit();
@@ -87,13 +88,24 @@ namespace BriefScan
             this.btnSalesP.UseVisualStyleBackColor = true;
             this.btnSalesP.Click += new System.EventHandler(this.btnSalesP_Click);
             // 
+            // btnInStock
+            // 
+            this.btnInStock.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnInStock.Location = new System.Drawing.Point(586, 200);
+            this.btnInStock.Name = "btnInStock";
+            this.btnInStock.Size = new System.Drawing.Size(118, 47);
+            this.btnInStock.TabIndex = 5;
+            this.btnInStock.Text = "In-Stock Inventory";
+            this.btnInStock.UseVisualStyleBackColor = true;
+            this.btnInStock.Click += new System.EventHandler(this.btnInStock_Click);
+            // 
             // btnZero
             // 
             this.btnZero.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnZero.Location = new System.Drawing.Point(586, 200);
+            this.btnZero.Location = new System.Drawing.Point(586, 253);
             this.btnZero.Name = "btnZero";
             this.btnZero.Size = new System.Drawing.Size(118, 47);
-            this.btnZero.TabIndex = 5;
+            this.btnZero.TabIndex = 6;
             this.btnZero.Text = "Zero Inventory";
             this.btnZero.UseVisualStyleBackColor = true;
             this.btnZero.Click += new System.EventHandler(this.btnZero_Click);
@@ -101,10 +113,10 @@ namespace BriefScan
             // btnDone
             // 
             this.btnDone.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnDone.Location = new System.Drawing.Point(586, 253);
+            this.btnDone.Location = new System.Drawing.Point(586, 306);
             this.btnDone.Name = "btnDone";
             this.btnDone.Size = new System.Drawing.Size(118, 47);
-            this.btnDone.TabIndex = 6;
+            this.btnDone.TabIndex = 7;
             this.btnDone.Text = "Done";
             this.btnDone.UseVisualStyleBackColor = true;
             this.btnDone.Click += new System.EventHandler(this.btnDone_Click);
@@ -117,6 +129,7 @@ namespace BriefScan
             this.Controls.Add(this.btnScan);
             this.Controls.Add(this.btnShowcase);
             this.Controls.Add(this.btnSalesP);
+            this.Controls.Add(this.btnInStock);
             this.Controls.Add(this.btnZero);
             this.Controls.Add(this.btnDone);
             this.Controls.Add(this.dgvCustomers);
@@ -137,6 +150,7 @@ namespace BriefScan
         private System.Windows.Forms.Button btnScan;
         private System.Windows.Forms.Button btnShowcase;
         private System.Windows.Forms.Button btnSalesP;
+        private System.Windows.Forms.Button btnInStock;
         private System.Windows.Forms.Button btnZero;
         private System.Windows.Forms.Button btnDone;
     }

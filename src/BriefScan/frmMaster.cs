@@ -98,6 +98,11 @@ namespace BriefScan
             OpenForCustomer(() => new frmSalesP());
         }
 
+        private void btnInStock_Click(object sender, EventArgs e)
+        {
+            OpenForCustomer(() => new frmInStock());
+        }
+
         private void btnZero_Click(object sender, EventArgs e)
         {
             OpenForCustomer(() => new frmZero());

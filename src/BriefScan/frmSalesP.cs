@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 
 using ZXing;
 
@@ -76,6 +78,13 @@ namespace BriefScan
                 eI.RetailPrice = row.Field<double>("RetailPrice");
                 // Extended price is case quantity times distributor price, e.g. 12 × 2.50 = 30.00.
                 eI.ExtPrice = eI.CaseQty  * eI.CDistPrice;
+                // The report shows each line's UPC as a barcode picture.
+                using (Bitmap Barcode = GenerateBarcode(eI.UPC, 50, 150, 0))
+                using (MemoryStream Png = new MemoryStream())
+                {
+                    Barcode.Save(Png, ImageFormat.Png);
+                    eI.UPCImage = Png.ToArray();
+                }
 
                 spList.Add(eI);
             }

@@ -1,11 +1,14 @@
 // Stand-in for Microsoft.Reporting.WinForms (Microsoft's ReportViewer control), which no package
 // registry here serves. It holds only the members that BriefScan calls and shows a report plainly:
-// one read-only grid with a column per Field of the report's DataSets and a row per data item.
+// one read-only grid with a column per Field of the report's DataSets (of the Field's type; a byte[] is
+// shown as a picture) and a row per data item.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Data;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -24,6 +27,8 @@ namespace Microsoft.Reporting.WinForms
             grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = false;
             grid.RowHeadersVisible = false;
+            grid.AutoGenerateColumns = false;
+            grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             Controls.Add(grid);
         }
 
@@ -46,7 +51,8 @@ namespace Microsoft.Reporting.WinForms
                 foreach (XElement field in dataSet.Descendants())
                 {
                     if (field.Name.LocalName != "Field" || table.Columns.Contains((string)field.Attribute("Name"))) continue;
-                    table.Columns.Add((string)field.Attribute("Name"), typeof(object));
+                    Type type = Type.GetType(field.Elements().FirstOrDefault(e => e.Name.LocalName == "TypeName")?.Value ?? "") ?? typeof(object);
+                    table.Columns.Add((string)field.Attribute("Name"), type == typeof(byte[]) ? typeof(Image) : type);
                 }
                 if (source == null || !(source.Value is IEnumerable)) continue;
                 foreach (object item in (IEnumerable)source.Value)
@@ -56,10 +62,19 @@ namespace Microsoft.Reporting.WinForms
                     {
                         if (field.Name.LocalName != "DataField") continue;
                         PropertyInfo property = item.GetType().GetProperty(field.Value);
-                        if (property != null) row[(string)field.Parent.Attribute("Name")] = property.GetValue(item) ?? DBNull.Value;
+                        object value = property?.GetValue(item);
+                        if (value is byte[]) value = Image.FromStream(new MemoryStream((byte[])value));
+                        row[(string)field.Parent.Attribute("Name")] = value ?? DBNull.Value;
                     }
                     table.Rows.Add(row);
                 }
+            }
+            grid.Columns.Clear();
+            foreach (DataColumn column in table.Columns)
+            {
+                DataGridViewColumn shown = column.DataType == typeof(Image) ? (DataGridViewColumn)new DataGridViewImageColumn() : new DataGridViewTextBoxColumn();
+                shown.Name = shown.HeaderText = shown.DataPropertyName = column.ColumnName;
+                grid.Columns.Add(shown);
             }
             grid.DataSource = table;
         }

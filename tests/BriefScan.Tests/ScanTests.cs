@@ -82,7 +82,7 @@ namespace BriefScan.Tests
             using (Ui.Master(23))
             using (frmScan scan = new frmScan())
             {
-                Ui.Run(() => scan.Show());
+                Ui.Run(() => scan.Show(), itself => { });
                 Ui.Run(() => Ui.Click(scan, "btnAddTo"), Ui.EnterSKU(Three));
                 Assert.Equal(new[] { "EnterSKU" }, Ui.Shown);
                 Assert.Equal(3, frmMaster.CurrentCustomer.WorkOrderID);

@@ -45,11 +45,11 @@ namespace BriefScan.Tests
                 object text = form.GetType().GetField("msgbox_text", Any)?.GetValue(form);
                 Shown.Add((string)text ?? form.Name);
                 if (text != null) form.DialogResult = Reply;
-                else if (Answers.Count == 0) form.Close();
                 else
                 {
-                    // Posted, so that the timer is free to answer what the answer opens.
-                    Action<Form> answer = Answers.Dequeue();
+                    // Posted, so that it runs after the form's Load and the timer is free to
+                    // answer what the answer opens.
+                    Action<Form> answer = Answers.Count > 0 ? Answers.Dequeue() : f => f.Close();
                     form.BeginInvoke((Action)(() =>
                     {
                         try { answer(form); }
