@@ -4,6 +4,7 @@
 // shown as a picture) and a row per data item.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Drawing;
@@ -41,30 +42,24 @@ namespace Microsoft.Reporting.WinForms
         public void RefreshReport()
         {
             DataTable table = new DataTable();
-            XDocument report = LocalReport.ReadDefinition();
-            foreach (XElement dataSet in report.Descendants())
+            foreach (XElement dataSet in Named(LocalReport.ReadDefinition(), "DataSet"))
             {
-                if (dataSet.Name.LocalName != "DataSet") continue;
-                ReportDataSource source = null;
-                foreach (ReportDataSource s in LocalReport.DataSources)
-                    if (s.Name == (string)dataSet.Attribute("Name")) source = s;
-                foreach (XElement field in dataSet.Descendants())
+                List<XElement> fields = Named(dataSet, "Field").ToList();
+                foreach (XElement field in fields)
                 {
-                    if (field.Name.LocalName != "Field" || table.Columns.Contains((string)field.Attribute("Name"))) continue;
-                    Type type = Type.GetType(field.Elements().FirstOrDefault(e => e.Name.LocalName == "TypeName")?.Value ?? "") ?? typeof(object);
-                    table.Columns.Add((string)field.Attribute("Name"), type == typeof(byte[]) ? typeof(Image) : type);
+                    string name = (string)field.Attribute("Name");
+                    Type type = Type.GetType(Named(field, "TypeName").FirstOrDefault()?.Value ?? "") ?? typeof(object);
+                    if (!table.Columns.Contains(name)) table.Columns.Add(name, type == typeof(byte[]) ? typeof(Image) : type);
                 }
-                if (source == null || !(source.Value is IEnumerable)) continue;
-                foreach (object item in (IEnumerable)source.Value)
+                ReportDataSource source = LocalReport.DataSources.FirstOrDefault(s => s.Name == (string)dataSet.Attribute("Name"));
+                foreach (object item in source?.Value as IEnumerable ?? new object[0])
                 {
                     DataRow row = table.NewRow();
-                    foreach (XElement field in dataSet.Descendants())
+                    foreach (XElement field in fields)
                     {
-                        if (field.Name.LocalName != "DataField") continue;
-                        PropertyInfo property = item.GetType().GetProperty(field.Value);
-                        object value = property?.GetValue(item);
+                        object value = item.GetType().GetProperty(Named(field, "DataField").First().Value)?.GetValue(item);
                         if (value is byte[]) value = Image.FromStream(new MemoryStream((byte[])value));
-                        row[(string)field.Parent.Attribute("Name")] = value ?? DBNull.Value;
+                        row[(string)field.Attribute("Name")] = value ?? DBNull.Value;
                     }
                     table.Rows.Add(row);
                 }
@@ -77,6 +72,12 @@ namespace Microsoft.Reporting.WinForms
                 grid.Columns.Add(shown);
             }
             grid.DataSource = table;
+        }
+
+        /// <summary>The elements below parent with this name, in any namespace.</summary>
+        private static IEnumerable<XElement> Named(XContainer parent, string name)
+        {
+            return parent.Descendants().Where(e => e.Name.LocalName == name);
         }
     }
 

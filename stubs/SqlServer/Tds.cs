@@ -62,15 +62,16 @@ static class Tds
 
     static void Send(Stream stream, byte[] data)
     {
+        int at = 0;
         byte id = 1;
-        for (int at = 0; at < data.Length || at == 0; at += PacketSize - 8, id++)
+        do
         {
             int length = Math.Min(PacketSize - 8, data.Length - at);
-            bool last = at + length >= data.Length;
-            stream.Write([Reply, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, id, 0]);
+            byte status = (byte)(at + length == data.Length ? 1 : 0);
+            stream.Write([Reply, status, (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, id++, 0]);
             stream.Write(data, at, length);
-            if (last) break;
-        }
+            at += length;
+        } while (at < data.Length);
     }
 
     static byte[] Tokens(Action<BinaryWriter> write)
