@@ -8,5 +8,6 @@ dotnet build src/BriefScan.csproj -nologo -v q
 standin=$(bash stubs/SqlServer/start.sh 1433 briefscan stubs/SqlServer/sample.sql)
 trap 'kill $standin' EXIT
 bash stubs/briefcase-registry.sh
+[ -e /dev/snd ] || export ALSA_CONFIG_PATH="$PWD/stubs/asound.conf"
 cd bin
 if [ -n "${DISPLAY:-}" ]; then mono BriefScan.exe; else xvfb-run -a mono BriefScan.exe; fi

@@ -7,6 +7,6 @@ dotnet build tests/BriefScan.Tests -nologo -v q
 standin=$(bash stubs/SqlServer/start.sh 14330 briefscan_tests tests/data.sql)
 trap 'kill $standin' EXIT
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-export ALSA_CONFIG_PATH="$PWD/tests/asound.conf"
+export ALSA_CONFIG_PATH="$PWD/stubs/asound.conf"
 cd tests/BriefScan.Tests/bin/Debug/net48
 xvfb-run -a mono "$runner" BriefScan.Tests.dll -parallel none
