@@ -215,6 +215,7 @@ namespace BriefScan
         LoadItemDataIntoGrid();
         UpTopRow();
       }
+      MAN.Dispose();
     }
     private void dgvScan_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
     {
@@ -691,7 +692,8 @@ namespace BriefScan
 
     /// <summary>
     /// The previous item is saved first, because LoadOneItem overwrites CurrentItem's fields. The
-    /// scan itself then counts as one step in the current mode.
+    /// scan itself then counts as one step in the current mode. A UPC that fails to load leaves
+    /// the previous item loaded and unstepped.
     /// </summary>
     private void A_NEW_UPC()
     {
@@ -700,6 +702,7 @@ namespace BriefScan
         SaveTheItem();
       }
       LoadOneItem(WorkingUPC);
+      if (CurrentItem.UPC != WorkingUPC) return;
       ModeAction(1);
       RefreshItems();
       // The grid is reloaded after the step so it shows the values just saved, and then it scrolls

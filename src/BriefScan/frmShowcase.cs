@@ -319,6 +319,7 @@ namespace BriefScan
             udInventory.Value = CurrentItem.Inventory;
             udParvalue.Value = CurrentItem.ParValue;
             RefreshTotals(true);
+            if (CurrentBitmap != null) CurrentBitmap.Dispose();
             CurrentBitmap = GrabImage(CurrentItem.ImageName);
             RepaintImage();
             UpTopRow();
@@ -581,8 +582,8 @@ namespace BriefScan
         }
 
         /// <summary>
-        /// This runs on every form Paint and builds a new scaled bitmap each time. A label with a
-        /// zero side is skipped.
+        /// This runs on every form Paint and builds a new scaled bitmap each time, releasing the one
+        /// shown before. A label with a zero side is skipped.
         /// </summary>
         private void RepaintImage()
         {
@@ -605,7 +606,9 @@ namespace BriefScan
                     Bitmap b = new Bitmap(NewWidth, NewHeight);
                     using (Graphics g = Graphics.FromImage(b))
                     { g.DrawImage(CurrentBitmap, 0, 0, NewWidth, NewHeight); }
+                    Image Shown = lblImage.Image;
                     lblImage.Image = b;
+                    if (Shown != null) Shown.Dispose();
                 }
             }
         }

@@ -40,6 +40,10 @@ namespace REGISTRY
                     MessageBox.Show("Error reading registry " + KeyName.ToUpper());
                     return null;
                 }
+                finally
+                {
+                    sk.Close();
+                }
 
             }
 

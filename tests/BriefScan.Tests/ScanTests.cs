@@ -8,7 +8,7 @@ namespace BriefScan.Tests
 {
     public class ScanTests
     {
-        const string One = "036000291452", Two = "012345678905", Three = "042100005264";
+        const string One = "036000291452", Two = "012345678905", Three = "042100005264", Unknown = "000000000000";
 
         [Fact]
         public void ScansStepTheModeAndEachItemIsSavedWhenTheNextIsScannedOrOnDone()
@@ -33,13 +33,16 @@ namespace BriefScan.Tests
         }
 
         [Fact]
-        public void CommandWordsAreExactAndMinusStopsAtZero()
+        public void CommandWordsAreExactMinusStopsAtZeroAndAnUnknownUPCStepsNoItem()
         {
             using (Ui.Master(21))
             using (frmScan scan = new frmScan())
             {
                 scan.Show();
+                Ui.Run(() => Ui.Type(scan, "txtScan", Unknown));
                 Ui.Type(scan, "txtScan", Two);
+                Ui.Run(() => Ui.Type(scan, "txtScan", Unknown));
+                Assert.Equal("1", Ui.Get<TextBox>(scan, "txtOrder").Text);
                 Ui.Run(() => Ui.Type(scan, "txtScan", "order"));
                 Assert.Equal(new[] { "Bad Keyword order!" }, Ui.Shown);
                 Ui.Type(scan, "txtScan", "MINUS");

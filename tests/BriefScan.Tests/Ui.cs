@@ -18,7 +18,6 @@ namespace BriefScan.Tests
         public static DialogResult Reply = DialogResult.OK;
         static readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
         static readonly HashSet<Form> Seen = new HashSet<Form>();
-        static readonly List<Form> Dialogs = new List<Form>();
         static Exception Failed;
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -35,10 +34,6 @@ namespace BriefScan.Tests
                 try { act(); }
                 finally { Reply = DialogResult.OK; }
             }
-            // A dialog that the program leaves undisposed (Scan's Manual Entry) is disposed here,
-            // since Mono's finalizer for a form fails when the test domain unloads.
-            foreach (Form dialog in Dialogs) dialog.Dispose();
-            Dialogs.Clear();
             if (Failed != null) { Exception e = Failed; Failed = null; throw e; }
         }
 
@@ -52,7 +47,6 @@ namespace BriefScan.Tests
                 if (text != null) form.DialogResult = Reply;
                 else
                 {
-                    if (form.Modal) Dialogs.Add(form);
                     // Posted, so that it runs after the form's Load and the timer is free to
                     // answer what the answer opens.
                     Action<Form> answer = Answers.Count > 0 ? Answers.Dequeue() : f => f.Close();
