@@ -217,7 +217,7 @@ namespace BriefScan
       }
       MAN.Dispose();
     }
-    private void dgvScan_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+    private void dgvPick_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
     {
       if (CurrentItem.UPC != null)
       {
@@ -228,7 +228,7 @@ namespace BriefScan
     /// Clicking a row does not change the item. The selection jumps back to the current item's row,
     /// or is cleared when no item is loaded.
     /// </summary>
-    private void dgvScan_CellContentClick(object sender, DataGridViewCellEventArgs e)
+    private void dgvPick_CellContentClick(object sender, DataGridViewCellEventArgs e)
     {
       if (CurrentItem.UPC != null)
       {
@@ -868,8 +868,8 @@ namespace BriefScan
       this.dgvPick.Size = new System.Drawing.Size(956, 412);
       this.dgvPick.TabIndex = 0;
       this.dgvPick.TabStop = false;
-      this.dgvPick.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvScan_CellContentClick);
-      this.dgvPick.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvScan_ColumnHeaderMouseClick);
+      this.dgvPick.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPick_CellContentClick);
+      this.dgvPick.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvPick_ColumnHeaderMouseClick);
       // 
       // lblItem
       // 
