@@ -22,30 +22,30 @@ namespace BriefScan
         {
             String[] Lbl = {"4th","3rd","2nd","1st",
                                "LY 4th","LY 3rd","LY 2nd","LY 1st" };
-            String TheMonth = "";
+            String TheTitle = "";
             switch (DateTime.Today.Month)
             {
                 case 1:
                 case 2:
                 case 3:
-                    TheMonth = Lbl[3 + Prev];
+                    TheTitle = Lbl[3 + Prev];
                     break;
                 case 4:
                 case 5:
                 case 6:
-                    TheMonth = Lbl[2 + Prev];
+                    TheTitle = Lbl[2 + Prev];
                     break;
                 case 7:
                 case 8:
                 case 9:
-                    TheMonth = Lbl[1 + Prev];
+                    TheTitle = Lbl[1 + Prev];
                     break;
                 default:
-                    TheMonth = Lbl[0 + Prev];
+                    TheTitle = Lbl[0 + Prev];
                     break;
             }
 
-            return TheMonth;
+            return TheTitle;
         }
 
         #endregion QuarterTitle
