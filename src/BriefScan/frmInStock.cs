@@ -49,18 +49,18 @@ namespace BriefScan
 
             foreach (DataRow row in tbStock.Rows)
             {
-                InStockInventory eI = new InStockInventory();
+                InStockInventory Line = new InStockInventory();
 
-                eI.Customer = CurrCustomer.CompanyName;
-                eI.SKU = row.Field<string>("SKU");
-                eI.Description = row.Field<string>("Description");
-                eI.UPC = row.Field<string>("UPC");
-                eI.Inv = row.Field<int>("inv");
-                eI.Par = row.Field<int>("par");
-                eI.Price = row.Field<double>("Price");
-                eI.RetailPrice = row.Field<double>("RetailPrice");
+                Line.Customer = CurrCustomer.CompanyName;
+                Line.SKU = row.Field<string>("SKU");
+                Line.Description = row.Field<string>("Description");
+                Line.UPC = row.Field<string>("UPC");
+                Line.Inv = row.Field<int>("inv");
+                Line.Par = row.Field<int>("par");
+                Line.Price = row.Field<double>("Price");
+                Line.RetailPrice = row.Field<double>("RetailPrice");
 
-                isList.Add(eI);
+                isList.Add(Line);
             }
 
             return true;

@@ -65,28 +65,28 @@ namespace BriefScan
 
             foreach (DataRow row in tbOrders.Rows)
             {
-                SalesProposal eI = new SalesProposal();
+                SalesProposal Line = new SalesProposal();
 
-                eI.Customer = CurrCustomer.CompanyName;
-                eI.SKU = row.Field<string>("SKU");
-                eI.Description = row.Field<string>("Description");
+                Line.Customer = CurrCustomer.CompanyName;
+                Line.SKU = row.Field<string>("SKU");
+                Line.Description = row.Field<string>("Description");
                 // Field<int> and Field<double> throw on a null value, and this loop is outside the
                 // try above.
-                eI.CaseQty = row.Field<int>("CaseQty");
-                eI.CDistPrice = row.Field<double>("Price");
-                eI.UPC = row.Field<string>("UPC");
-                eI.RetailPrice = row.Field<double>("RetailPrice");
+                Line.CaseQty = row.Field<int>("CaseQty");
+                Line.CDistPrice = row.Field<double>("Price");
+                Line.UPC = row.Field<string>("UPC");
+                Line.RetailPrice = row.Field<double>("RetailPrice");
                 // Extended price is case quantity times distributor price, e.g. 12 × 2.50 = 30.00.
-                eI.ExtPrice = eI.CaseQty  * eI.CDistPrice;
+                Line.ExtPrice = Line.CaseQty  * Line.CDistPrice;
                 // The report shows each line's UPC as a barcode picture.
-                using (Bitmap Barcode = GenerateBarcode(eI.UPC, 50, 150, 0))
+                using (Bitmap Barcode = GenerateBarcode(Line.UPC, 50, 150, 0))
                 using (MemoryStream Png = new MemoryStream())
                 {
                     Barcode.Save(Png, ImageFormat.Png);
-                    eI.UPCImage = Png.ToArray();
+                    Line.UPCImage = Png.ToArray();
                 }
 
-                spList.Add(eI);
+                spList.Add(Line);
             }
 
             return true;
