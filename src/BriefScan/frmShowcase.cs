@@ -569,7 +569,6 @@ namespace BriefScan
         {
             string UImgFN = ImgFN;
             Image RetVal;
-            Bitmap adefaultbitmap = new Bitmap(1, 1);
             // A missing or blank file name falls back to default.gif in the working directory. If
             // that file is also absent, the result is null and RepaintImage draws nothing.
             if (UImgFN == "" || UImgFN == null || !System.IO.File.Exists(UImgFN))
