@@ -156,30 +156,30 @@ namespace BriefScan
             EnterSKU ESku = new EnterSKU();
             if (ESku.ShowDialog(this) == DialogResult.OK)
             {
-                string L = ESku.txtSKU.Text;
-                string U;
+                string ASKU = ESku.txtSKU.Text;
+                string AUPC;
                 // A 12-character, all-digit entry is taken as a UPC and mapped to its SKU. Any
                 // other entry is taken as a SKU and mapped to its UPC.
-                if (L.Length == 12 && IsDigitsOnly(L))
+                if (ASKU.Length == 12 && IsDigitsOnly(ASKU))
                 {
-                    U = L;
-                    L = GetSKUFromUPC(U);
+                    AUPC = ASKU;
+                    ASKU = GetSKUFromUPC(AUPC);
                 }
                 else
                 {
-                    U = GetUPCFromSKU(L);
+                    AUPC = GetUPCFromSKU(ASKU);
                 }
-                if (SKUAlreadyInOrderGuide(L))
+                if (SKUAlreadyInOrderGuide(ASKU))
                 {
                     MessageBox.Show("SKU Already in order guide. Not added.");
-                    WorkingUPC = U;
+                    WorkingUPC = AUPC;
                     A_New_UPC(WorkingUPC);
                 }
                 else
                 {
-                    if (AddItemToWorkOrderItems(L))
+                    if (AddItemToWorkOrderItems(ASKU))
                     {
-                        WorkingUPC = U;
+                        WorkingUPC = AUPC;
                         A_New_UPC(WorkingUPC);
                     }
                     else
@@ -194,22 +194,22 @@ namespace BriefScan
             EnterSKU SearchSKU = new EnterSKU();
             if (SearchSKU.ShowDialog(this) == DialogResult.OK)
             {
-                string S = SearchSKU.txtSKU.Text;
-                string U;
+                string ASKU = SearchSKU.txtSKU.Text;
+                string AUPC;
                 // The same UPC-or-SKU rule applies as in Add To Order Guide.
-                if (S.Length == 12 && IsDigitsOnly(S))
+                if (ASKU.Length == 12 && IsDigitsOnly(ASKU))
                 {
-                    U = S;
-                    S = GetSKUFromUPC(U);
+                    AUPC = ASKU;
+                    ASKU = GetSKUFromUPC(AUPC);
                 }
                 else
                 {
-                    U = GetUPCFromSKU(S);
+                    AUPC = GetUPCFromSKU(ASKU);
                 }
-                if (SKUAlreadyInOrderGuide(S))
+                if (SKUAlreadyInOrderGuide(ASKU))
                 {
                     // As a grid pick does, this saves the item shown first, then loads the one found.
-                    WorkingUPC = U;
+                    WorkingUPC = AUPC;
                     A_New_UPC(WorkingUPC);
                 }
                 else
